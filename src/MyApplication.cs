@@ -1,0 +1,44 @@
+namespace TheSunNeverSets.My {
+    
+    internal static class MyProject {
+        
+        private static readonly MyApplication application = new MyApplication();
+        
+        internal static MyApplication Application {
+            get {
+                return application;
+            }
+        }
+    }
+    
+    internal static class MySettingsProperty {
+        
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
+    
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
+        
+        public MyApplication() {
+            this.SaveMySettingsOnExit = true;
+        }
+        
+        [global::System.STAThread]
+        internal static void Main(string[] args) {
+            MyProject.Application.Run(args);
+        }
+        
+        protected override void OnCreateMainForm() {
+            global::System.Windows.Forms.Form form = new global::System.Windows.Forms.Form();
+            form.Text = "TheSunNeverSets";
+            global::System.Windows.Forms.PropertyGrid grid = new global::System.Windows.Forms.PropertyGrid();
+            grid.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            grid.SelectedObject = MySettingsProperty.Settings;
+            form.Controls.Add(grid);
+            this.MainForm = form;
+        }
+    }
+}
