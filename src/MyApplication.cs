@@ -40,5 +40,13 @@ namespace TheSunNeverSets.My {
             form.Controls.Add(grid);
             this.MainForm = form;
         }
+        
+        protected override void OnShutdown() {
+            // Mono's provider writes every setting on Save(), and one still at its default serializes as empty: setting each value again makes it write the value itself.
+            foreach (global::System.Configuration.SettingsPropertyValue value in MySettingsProperty.Settings.PropertyValues) {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.OnShutdown();
+        }
     }
 }

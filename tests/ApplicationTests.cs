@@ -44,5 +44,6 @@ public class ApplicationTests {
         Run(form => MySettings.Default.TBSYM = "IBM " + save);
         MySettings.Default.Reload();
         Assert.Equal(save ? "IBM True" : before, MySettings.Default.TBSYM);
+        Assert.Equal("http://finance.yahoo.com/d/quotes.csv?s=", MySettings.Default.TBBASE);
     }
 }
