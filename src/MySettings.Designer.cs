@@ -25,9 +25,7 @@ namespace TheSunNeverSets.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj) {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::TheSunNeverSets.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
